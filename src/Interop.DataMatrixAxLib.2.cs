@@ -157,6 +157,25 @@ namespace DataMatrixAxLib
     }
 
     /// <summary>
+    /// The managed form of the control's events. The runtime creates the provider named below for
+    /// a control and routes each add and remove of these events to it.
+    /// </summary>
+    [ComEventInterface(typeof(_IDataMatrixCtrlEvents), typeof(_IDataMatrixCtrlEvents_EventProvider))]
+    public interface _IDataMatrixCtrlEvents_Event
+    {
+        event _IDataMatrixCtrlEvents_LButtonDownEventHandler LButtonDown;
+        event _IDataMatrixCtrlEvents_LButtonUpEventHandler LButtonUp;
+        event _IDataMatrixCtrlEvents_MouseMoveEventHandler MouseMove;
+        event _IDataMatrixCtrlEvents_LButtonDblClkEventHandler LButtonDblClk;
+        event _IDataMatrixCtrlEvents_RButtonDblClkEventHandler RButtonDblClk;
+        event _IDataMatrixCtrlEvents_RButtonDownEventHandler RButtonDown;
+        event _IDataMatrixCtrlEvents_RButtonUpEventHandler RButtonUp;
+        event _IDataMatrixCtrlEvents_ClickEventHandler Click;
+        event _IDataMatrixCtrlEvents_DblClickEventHandler DblClick;
+        event _IDataMatrixCtrlEvents_InvalidDrawEventHandler InvalidDraw;
+    }
+
+    /// <summary>
     /// Each value is passed to the control unchanged, so every number must keep its native meaning.
     /// </summary>
     [Guid("1DD44E44-DB32-4CB2-BEA8-70AEB922A095")]
@@ -254,6 +273,17 @@ namespace DataMatrixAxLib
     }
 
     /// <summary>
+    /// The control's coclass interface: callers create the control with new DataMatrixCtrl(), and
+    /// the CoClass attribute makes that an instance of DataMatrixCtrlClass.
+    /// </summary>
+    [Guid("CB336602-E877-4996-8A9B-CD5447CC976C")]
+    [CoClass(typeof(DataMatrixCtrlClass))]
+    [ComImport]
+    public interface DataMatrixCtrl : IDataMatrixCtrl, _IDataMatrixCtrlEvents_Event
+    {
+    }
+
+    /// <summary>
     /// TypeLibType(2) marks this class as creatable. All of its members are extern and are routed
     /// through the COM runtime-callable wrapper, so this class contains no managed logic.
     /// </summary>
@@ -337,6 +367,16 @@ namespace DataMatrixAxLib
         [DispId(0x27)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void GetSDKInfo([Out, MarshalAs(UnmanagedType.BStr)] out string Version, [Out] out DateTime buildDate, [Out, MarshalAs(UnmanagedType.BStr)] out string LicenseInfo, [Out] out DateTime expDate);
+        public virtual extern event _IDataMatrixCtrlEvents_LButtonDownEventHandler LButtonDown;
+        public virtual extern event _IDataMatrixCtrlEvents_LButtonUpEventHandler LButtonUp;
+        public virtual extern event _IDataMatrixCtrlEvents_MouseMoveEventHandler MouseMove;
+        public virtual extern event _IDataMatrixCtrlEvents_LButtonDblClkEventHandler LButtonDblClk;
+        public virtual extern event _IDataMatrixCtrlEvents_RButtonDblClkEventHandler RButtonDblClk;
+        public virtual extern event _IDataMatrixCtrlEvents_RButtonDownEventHandler RButtonDown;
+        public virtual extern event _IDataMatrixCtrlEvents_RButtonUpEventHandler RButtonUp;
+        public virtual extern event _IDataMatrixCtrlEvents_ClickEventHandler Click;
+        public virtual extern event _IDataMatrixCtrlEvents_DblClickEventHandler DblClick;
+        public virtual extern event _IDataMatrixCtrlEvents_InvalidDrawEventHandler InvalidDraw;
     }
 
     /// <summary>

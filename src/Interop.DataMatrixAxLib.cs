@@ -690,4 +690,47 @@ namespace DataMatrixAxLib
         }
     }
 
+    /// <summary>
+    /// The provider's events: each add and remove goes to the method of the same name above.
+    /// </summary>
+    internal sealed partial class _IDataMatrixCtrlEvents_EventProvider
+    {
+        event _IDataMatrixCtrlEvents_LButtonDownEventHandler _IDataMatrixCtrlEvents_Event.LButtonDown { add { this.add_LButtonDown(value); } remove { this.remove_LButtonDown(value); } }
+        event _IDataMatrixCtrlEvents_LButtonUpEventHandler _IDataMatrixCtrlEvents_Event.LButtonUp { add { this.add_LButtonUp(value); } remove { this.remove_LButtonUp(value); } }
+        event _IDataMatrixCtrlEvents_MouseMoveEventHandler _IDataMatrixCtrlEvents_Event.MouseMove { add { this.add_MouseMove(value); } remove { this.remove_MouseMove(value); } }
+        event _IDataMatrixCtrlEvents_LButtonDblClkEventHandler _IDataMatrixCtrlEvents_Event.LButtonDblClk { add { this.add_LButtonDblClk(value); } remove { this.remove_LButtonDblClk(value); } }
+        event _IDataMatrixCtrlEvents_RButtonDblClkEventHandler _IDataMatrixCtrlEvents_Event.RButtonDblClk { add { this.add_RButtonDblClk(value); } remove { this.remove_RButtonDblClk(value); } }
+        event _IDataMatrixCtrlEvents_RButtonDownEventHandler _IDataMatrixCtrlEvents_Event.RButtonDown { add { this.add_RButtonDown(value); } remove { this.remove_RButtonDown(value); } }
+        event _IDataMatrixCtrlEvents_RButtonUpEventHandler _IDataMatrixCtrlEvents_Event.RButtonUp { add { this.add_RButtonUp(value); } remove { this.remove_RButtonUp(value); } }
+        event _IDataMatrixCtrlEvents_ClickEventHandler _IDataMatrixCtrlEvents_Event.Click { add { this.add_Click(value); } remove { this.remove_Click(value); } }
+        event _IDataMatrixCtrlEvents_DblClickEventHandler _IDataMatrixCtrlEvents_Event.DblClick { add { this.add_DblClick(value); } remove { this.remove_DblClick(value); } }
+        event _IDataMatrixCtrlEvents_InvalidDrawEventHandler _IDataMatrixCtrlEvents_Event.InvalidDraw { add { this.add_InvalidDraw(value); } remove { this.remove_InvalidDraw(value); } }
+
+        /// <summary>
+        /// Unadvises every helper still held and releases the connection point, as the removal of
+        /// the last handler does. Nothing is done when no connection point is held.
+        /// </summary>
+        private void Finalize()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_IDataMatrixCtrlEvents_SinkHelper helper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+    }
+
 }
