@@ -1,27 +1,11 @@
 namespace DataMatrixAxLib
 {
-    using System.Diagnostics.CodeAnalysis;
-    using System.Drawing.Design;
-    using System.Windows.Forms.Design;
+    using System;
     using System.Collections;
-    using System.ComponentModel.Design.Serialization;
-    using System.CodeDom;
-    using System.Runtime.CompilerServices;
-    using System.Windows.Forms.Layout;
-    using System.ComponentModel.Design;
     using System.Runtime.InteropServices;
-    using System.Resources;
     using System.Runtime.InteropServices.ComTypes;
     using System.Threading;
-    using System;
-    using System.Windows.Forms;
-    using System.Security.Cryptography;
-    using System.ComponentModel.Design.Serialization;
-    using System.ComponentModel.Design;
-    using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.ComTypes;
-    using System;
-    using System.Runtime.InteropServices;
+
     internal sealed partial class _IDataMatrixCtrlEvents_EventProvider : _IDataMatrixCtrlEvents_Event, IDisposable
     {
         private IConnectionPointContainer m_ConnectionPointContainer;
