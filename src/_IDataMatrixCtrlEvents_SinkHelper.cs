@@ -44,61 +44,61 @@ namespace DataMatrixAxLib
 			this.m_InvalidDrawDelegate = null;
 		}
 
-		public void LButtonDown(int a, int b, int c)
+		public void LButtonDown(int nFlags, int x, int y)
 		{
 			if (this.m_LButtonDownDelegate != null)
 			{
 				// The three integers are passed through unchanged, so their meaning and order are
 				// those of the control's event.
-				this.m_LButtonDownDelegate(a, b, c);
+				this.m_LButtonDownDelegate(nFlags, x, y);
 			}
 		}
 
-		public void LButtonUp(int a, int b, int c)
+		public void LButtonUp(int nFlags, int x, int y)
 		{
 			if (this.m_LButtonUpDelegate != null)
 			{
-				this.m_LButtonUpDelegate(a, b, c);
+				this.m_LButtonUpDelegate(nFlags, x, y);
 			}
 		}
 
-		public void MouseMove(int a, int b, int c)
+		public void MouseMove(int nFlags, int x, int y)
 		{
 			if (this.m_MouseMoveDelegate != null)
 			{
-				this.m_MouseMoveDelegate(a, b, c);
+				this.m_MouseMoveDelegate(nFlags, x, y);
 			}
 		}
 
-		public void LButtonDblClk(int a, int b, int c)
+		public void LButtonDblClk(int nFlags, int x, int y)
 		{
 			if (this.m_LButtonDblClkDelegate != null)
 			{
-				this.m_LButtonDblClkDelegate(a, b, c);
+				this.m_LButtonDblClkDelegate(nFlags, x, y);
 			}
 		}
 
-		public void RButtonDblClk(int a, int b, int c)
+		public void RButtonDblClk(int nFlags, int x, int y)
 		{
 			if (this.m_RButtonDblClkDelegate != null)
 			{
-				this.m_RButtonDblClkDelegate(a, b, c);
+				this.m_RButtonDblClkDelegate(nFlags, x, y);
 			}
 		}
 
-		public void RButtonDown(int a, int b, int c)
+		public void RButtonDown(int nFlags, int x, int y)
 		{
 			if (this.m_RButtonDownDelegate != null)
 			{
-				this.m_RButtonDownDelegate(a, b, c);
+				this.m_RButtonDownDelegate(nFlags, x, y);
 			}
 		}
 
-		public void RButtonUp(int a, int b, int c)
+		public void RButtonUp(int nFlags, int x, int y)
 		{
 			if (this.m_RButtonUpDelegate != null)
 			{
-				this.m_RButtonUpDelegate(a, b, c);
+				this.m_RButtonUpDelegate(nFlags, x, y);
 			}
 		}
 
