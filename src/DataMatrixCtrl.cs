@@ -10,7 +10,7 @@ namespace DataMatrixAxLib
     /// removing a member shifts every later vtable slot and calls the wrong native method.
     /// </summary>
     [Guid("CB336602-E877-4996-8A9B-CD5447CC976C")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IDataMatrixCtrl
     {
@@ -19,7 +19,7 @@ namespace DataMatrixAxLib
         /// property put that assigns the picture directly rather than by reference.
         /// </summary>
         [DispId(-523)]
-        [TypeLibFunc(12)]
+        [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FRequestEdit)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void let_Picture([In, MarshalAs(UnmanagedType.Interface)] [ComAliasName("stdole.IPictureDisp")] stdole.IPictureDisp ppPicture);
         [DispId(-552)]
@@ -61,10 +61,10 @@ namespace DataMatrixAxLib
         [DispId(30)]
         void ShowProperties();
         /// <summary>
-        /// TypeLibFunc(0x40) marks this member as hidden, so object browsers do not list it. It can
-        /// still be called.
+        /// TypeLibFuncFlags.FHidden marks this member as hidden, so object browsers do not list it.
+        /// It can still be called.
         /// </summary>
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(0x1f)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetLicense([In, MarshalAs(UnmanagedType.BStr)] string p);
@@ -115,9 +115,9 @@ namespace DataMatrixAxLib
     /// these methods. The method order here does not matter, but the ids must stay as declared.
     /// </summary>
     [Guid("6FE9B517-EF7F-488E-859D-E3ADC6549D4F")]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport]
-    [TypeLibType(0x1000)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _IDataMatrixCtrlEvents
     {
         /// <summary>
@@ -284,11 +284,11 @@ namespace DataMatrixAxLib
     }
 
     /// <summary>
-    /// TypeLibType(2) marks this class as creatable. All of its members are extern and are routed
-    /// through the COM runtime-callable wrapper, so this class contains no managed logic.
+    /// TypeLibTypeFlags.FCanCreate marks this class as creatable. All of its members are extern and
+    /// are routed through the COM runtime-callable wrapper, so this class contains no managed logic.
     /// </summary>
     [Guid("8EF363EC-14AB-48D1-9056-4825FABFBF68")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     [ComSourceInterfaces("DataMatrixAxLib._IDataMatrixCtrlEvents\0\0")]
@@ -299,7 +299,7 @@ namespace DataMatrixAxLib
         /// exactly, because calls are dispatched by those ids.
         /// </summary>
         [DispId(-523)]
-        [TypeLibFunc(12)]
+        [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FRequestEdit)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void let_Picture([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IPictureDisp")] stdole.IPictureDisp ppPicture);
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -336,7 +336,7 @@ namespace DataMatrixAxLib
         [DispId(30)]
         public virtual extern void ShowProperties();
         [DispId(0x1f)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetLicense([In, MarshalAs(UnmanagedType.BStr)] string p);
         [DispId(0x20)]
