@@ -28,7 +28,7 @@ namespace DataMatrixAxLib
             // A failure HRESULT surfaces here as an exception. The fields then stay as they were,
             // so the calling add throws and the next add tries Init again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
-            this.m_ConnectionPoint = (IConnectionPoint) pCP;
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -51,11 +51,9 @@ namespace DataMatrixAxLib
                     this.Init();
                 }
                 _IDataMatrixCtrlEvents_SinkHelper helper = new _IDataMatrixCtrlEvents_SinkHelper();
-                int pdwCookie = 0;
                 // If Advise throws, the helper is never added to the list, so no cookie is left
                 // without an entry. The cookie is stored because Unadvise needs it on removal.
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_LButtonDownDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -128,9 +126,7 @@ namespace DataMatrixAxLib
                     this.Init();
                 }
                 _IDataMatrixCtrlEvents_SinkHelper helper = new _IDataMatrixCtrlEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_LButtonUpDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -189,9 +185,7 @@ namespace DataMatrixAxLib
                     this.Init();
                 }
                 _IDataMatrixCtrlEvents_SinkHelper helper = new _IDataMatrixCtrlEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_MouseMoveDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -249,9 +243,7 @@ namespace DataMatrixAxLib
                     this.Init();
                 }
                 _IDataMatrixCtrlEvents_SinkHelper helper = new _IDataMatrixCtrlEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_LButtonDblClkDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -309,9 +301,7 @@ namespace DataMatrixAxLib
                     this.Init();
                 }
                 _IDataMatrixCtrlEvents_SinkHelper helper = new _IDataMatrixCtrlEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_RButtonDblClkDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -369,9 +359,7 @@ namespace DataMatrixAxLib
                     this.Init();
                 }
                 _IDataMatrixCtrlEvents_SinkHelper helper = new _IDataMatrixCtrlEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_RButtonDownDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -429,9 +417,7 @@ namespace DataMatrixAxLib
                     this.Init();
                 }
                 _IDataMatrixCtrlEvents_SinkHelper helper = new _IDataMatrixCtrlEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_RButtonUpDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -489,9 +475,7 @@ namespace DataMatrixAxLib
                     this.Init();
                 }
                 _IDataMatrixCtrlEvents_SinkHelper helper = new _IDataMatrixCtrlEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ClickDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -549,9 +533,7 @@ namespace DataMatrixAxLib
                     this.Init();
                 }
                 _IDataMatrixCtrlEvents_SinkHelper helper = new _IDataMatrixCtrlEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DblClickDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -609,9 +591,7 @@ namespace DataMatrixAxLib
                     this.Init();
                 }
                 _IDataMatrixCtrlEvents_SinkHelper helper = new _IDataMatrixCtrlEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_InvalidDrawDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
